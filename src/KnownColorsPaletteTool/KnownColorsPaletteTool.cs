@@ -249,8 +249,8 @@ namespace KnownColorsPaletteTool
             clear_GUI_controls();
 
             context_tsmi = context_menu_CMS.Items.Find(context_name_TSMI.Name, true).OfType<ToolStripMenuItem>().Single();
-            main_tsmi = main_menu_MS.Items.Find(main_name.Name, true).OfType<ToolStripMenuItem>().Single();
-            main_submenu_tsmi = main_menu_MS.Items.Find(main_name_TSMI.Name, true).OfType<ToolStripMenuItem>().Single();
+            main_tsmi = find_menu_items(main_menu_MS.Items, main_name.Name).OfType<ToolStripMenuItem>().Single();
+            main_submenu_tsmi = find_menu_items(main_menu_MS.Items, main_name_TSMI.Name).OfType<ToolStripMenuItem>().Single();
 
             set_sort_menu_item_checkmarks();
             initialize_GUI();
@@ -2366,6 +2366,7 @@ namespace KnownColorsPaletteTool
 				clear_GUI_controls();
 			}
 			known_color_to_clipboard_BUT.Enabled = true;
+			context_save_TSMI.Enabled = true;
 			known_color_to_clipboard_BUT.MouseEnter -= tooltip_reinitializer;
 			known_color_to_clipboard_BUT.MouseEnter += tooltip_reinitializer;
 			tooltip.SetToolTip(known_color_to_clipboard_BUT, "Save to clipboard");
@@ -2506,6 +2507,24 @@ namespace KnownColorsPaletteTool
 			}
 		}
 
+		// ToolStripItemCollection.Find(key, true) under Mono looks at the top level only
+		private ToolStripItem[] find_menu_items (ToolStripItemCollection items, string name)
+		{
+			List<ToolStripItem> found_items = new List<ToolStripItem>();
+			foreach (ToolStripItem item in items)
+			{
+				if (string.Equals(item.Name, name, StringComparison.OrdinalIgnoreCase))
+				{
+					found_items.Add(item);
+				}
+				if (item is ToolStripDropDownItem)
+				{
+					found_items.AddRange(find_menu_items(((ToolStripDropDownItem)item).DropDownItems, name));
+				}
+			}
+			return found_items.ToArray();
+		}
+
 		private void reset_sort_menu_item_checkmarks ()
 		{
 			context_tsmi.Checked = false;
@@ -2558,7 +2577,7 @@ namespace KnownColorsPaletteTool
 			panels[(int)sort_by].Visible = false;
 			sort_value = context_tsmi.Tag.ToString().Trim().ToUpper().Substring("CONTEXT_".Length).Replace('-', '_');
 			main_menu_tag = "main_" + sort_value.ToLower() + "_TSMI";
-			ts = main_menu_MS.Items.Find(main_menu_tag, true);
+			ts = find_menu_items(main_menu_MS.Items, main_menu_tag);
 			main_submenu_tsmi = (ToolStripMenuItem)(ts[0]);
 			main_tsmi = (ToolStripMenuItem)(main_submenu_tsmi.OwnerItem);
 			set_sort_menu_item_checkmarks();
@@ -2787,18 +2806,18 @@ namespace KnownColorsPaletteTool
 			string full_pathname = string.Empty;
 			bool file_found = false;
 
-			full_pathname = path + "\\" + filename;
+			full_pathname = path + Path.DirectorySeparatorChar + filename;
 			while (!root_node_reached && !file_found)
 			{
 				 file_found = File.Exists(full_pathname);
 				 if (!file_found)
 				 {
-					 int lastIndexOfBackslash = path.LastIndexOf("\\");
+					 int lastIndexOfBackslash = path.LastIndexOf(Path.DirectorySeparatorChar);
 					 root_node_reached = (lastIndexOfBackslash <= 0);
 					 if (!root_node_reached)
 					 {
 						 path = path.Substring(0, lastIndexOfBackslash);
-						 full_pathname = path + "\\" + filename;
+						 full_pathname = path + Path.DirectorySeparatorChar + filename;
 					 }
 				 }
 			} 
@@ -2854,7 +2873,7 @@ namespace KnownColorsPaletteTool
 			ToolStripMenuItem chosen_menu_item = (ToolStripMenuItem)sender;
 
 			string display_subitem_name = chosen_menu_item.Name;
-			main_menu_MS.Items.Find(display_metrics.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = false;
+			find_menu_items(main_menu_MS.Items, display_metrics.ToString()).OfType<ToolStripMenuItem>().Single().Checked = false;
 			chosen_menu_item.Checked = true;
 			display_metrics = (Display_Metrics)Enum.Parse(typeof(Display_Metrics), display_subitem_name, true);
 			foreach (Panel panel in panels)
@@ -2873,7 +2892,7 @@ namespace KnownColorsPaletteTool
 		{
 			ToolStripMenuItem chosen_menu_item = (ToolStripMenuItem)sender;
 
-			main_menu_MS.Items.Find(clipboard_display.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = false;
+			find_menu_items(main_menu_MS.Items, clipboard_display.ToString()).OfType<ToolStripMenuItem>().Single().Checked = false;
 			clipboard_as_TB.Text = chosen_menu_item.Text;
 			chosen_menu_item.Checked = true;
 			clipboard_display = (Clipboard_Display)Enum.Parse(typeof(Clipboard_Display), chosen_menu_item.Name, true);
@@ -2883,7 +2902,7 @@ namespace KnownColorsPaletteTool
 		{
 			ToolStripMenuItem chosen_menu_item = (ToolStripMenuItem)sender;
 
-			main_menu_MS.Items.Find(distinguish_chosen.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = false;
+			find_menu_items(main_menu_MS.Items, distinguish_chosen.ToString()).OfType<ToolStripMenuItem>().Single().Checked = false;
 			chosen_menu_item.Checked = true;
 			distinguish_chosen = (Custom_Button.Distinguish_Chosen)Enum.Parse(typeof(Custom_Button.Distinguish_Chosen), chosen_menu_item.Text, true);
 			if (current_button != null)
@@ -2896,7 +2915,7 @@ namespace KnownColorsPaletteTool
 		{
 			ToolStripMenuItem chosen_menu_item = (ToolStripMenuItem)sender;
 
-			main_menu_MS.Items.Find(color_difference_method.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = false;
+			find_menu_items(main_menu_MS.Items, color_difference_method.ToString()).OfType<ToolStripMenuItem>().Single().Checked = false;
 			algorithm_TB.Text = chosen_menu_item.Text;
 			chosen_menu_item.Checked = true;
 			color_difference_method = (Color_Difference)Enum.Parse(typeof(Color_Difference), chosen_menu_item.Name, true);
@@ -2906,7 +2925,7 @@ namespace KnownColorsPaletteTool
 		{
 			ToolStripMenuItem chosen_menu_item = (ToolStripMenuItem)sender;
 
-			main_menu_MS.Items.Find(cursor_shape.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = false;
+			find_menu_items(main_menu_MS.Items, cursor_shape.ToString()).OfType<ToolStripMenuItem>().Single().Checked = false;
 			chosen_menu_item.Checked = true;
 			cursor_shape = (Cursor_Shape)Enum.Parse(typeof(Cursor_Shape), chosen_menu_item.Name, true);
 		}
@@ -3006,20 +3025,20 @@ namespace KnownColorsPaletteTool
 
 		private void uncheck_options_checkboxes ()
 		{
-		    main_menu_MS.Items.Find(clipboard_display.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = false;
-			main_menu_MS.Items.Find(display_metrics.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = false;
-			main_menu_MS.Items.Find(color_difference_method.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = false;
-			main_menu_MS.Items.Find(cursor_shape.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = false;
-			main_menu_MS.Items.Find(distinguish_chosen.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = false;
+		    find_menu_items(main_menu_MS.Items, clipboard_display.ToString()).OfType<ToolStripMenuItem>().Single().Checked = false;
+			find_menu_items(main_menu_MS.Items, display_metrics.ToString()).OfType<ToolStripMenuItem>().Single().Checked = false;
+			find_menu_items(main_menu_MS.Items, color_difference_method.ToString()).OfType<ToolStripMenuItem>().Single().Checked = false;
+			find_menu_items(main_menu_MS.Items, cursor_shape.ToString()).OfType<ToolStripMenuItem>().Single().Checked = false;
+			find_menu_items(main_menu_MS.Items, distinguish_chosen.ToString()).OfType<ToolStripMenuItem>().Single().Checked = false;
 		}
 
 		private void check_options_checkboxes ()
 		{
-		    main_options.DropDownItems.Find(clipboard_display.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = true;
-			main_options.DropDownItems.Find(display_metrics.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = true;
-			main_options.DropDownItems.Find(color_difference_method.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = true;
-			main_options.DropDownItems.Find(cursor_shape.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = true;
-			main_options.DropDownItems.Find(distinguish_chosen.ToString(), true).OfType<ToolStripMenuItem>().Single().Checked = true;
+		    find_menu_items(main_options.DropDownItems, clipboard_display.ToString()).OfType<ToolStripMenuItem>().Single().Checked = true;
+			find_menu_items(main_options.DropDownItems, display_metrics.ToString()).OfType<ToolStripMenuItem>().Single().Checked = true;
+			find_menu_items(main_options.DropDownItems, color_difference_method.ToString()).OfType<ToolStripMenuItem>().Single().Checked = true;
+			find_menu_items(main_options.DropDownItems, cursor_shape.ToString()).OfType<ToolStripMenuItem>().Single().Checked = true;
+			find_menu_items(main_options.DropDownItems, distinguish_chosen.ToString()).OfType<ToolStripMenuItem>().Single().Checked = true;
 		}
 
 		private void define_clipboard_format ()
