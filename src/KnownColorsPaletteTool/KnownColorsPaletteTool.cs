@@ -2684,7 +2684,7 @@ namespace KnownColorsPaletteTool
 			contrasting_color = Color.FromArgb(255 - color.R, 255 - color.G, 255 - color.B);
 // find the known color closest to the contrasting_color
 			known_contrasting_color = nearest_known_color (contrasting_color);
-			known_extended_color = new Extended_Color (color);
+			known_extended_color = new Extended_Color (known_color);
 		}
 
 		private void find_closest_BUT_Click(object sender, EventArgs e)

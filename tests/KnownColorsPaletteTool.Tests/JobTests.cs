@@ -121,6 +121,20 @@ public class JobTests
 			find_closest.PerformClick();
 			Assert.Equal("Red", Palette.text(form, "known_color_name_TB"));
 			Assert.Equal(Custom_Button.Distinguish_Chosen.MOVING, red.DistinguishChosen);
+
+			// a pixel of no known colour: the known group shows Red's metrics, not the pixel's
+			using (Form pixel = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(form.Right + 10, form.Top, 40, 40), BackColor = Color.FromArgb(250, 5, 5) })
+			{
+				pixel.Show();
+				Application.DoEvents();
+				Cursor.Position = pixel.PointToScreen(new Point(20, 20));
+				Palette.handler(form, "mouse_over_BUT_MouseDown", mouse_over, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+				Application.DoEvents();
+				Palette.handler(form, "mouse_over_BUT_MouseUp", mouse_over, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+				Assert.Equal("#FA0505", Palette.text(form, "closest_RGB_TB"));
+				find_closest.PerformClick();
+				Assert.Equal(new[] { "Red", "100.0", "53.241" }, new[] { "known_color_name_TB", "known_HSL_saturation_decimal_TB", "known_CIELAB_L_TB" }.Select(name => Palette.text(form, name)).ToArray());
+			}
 		}
 	}
 
