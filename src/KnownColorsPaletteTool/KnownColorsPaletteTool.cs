@@ -197,7 +197,7 @@ namespace KnownColorsPaletteTool
         private ToolTip tooltip = new ToolTip();
         private Cursor plus_sign_cursor = null;
         private Cursor reticule_cursor = null;
-        RegistryHelper rh = new RegistryHelper();
+        RegistryHelper registry_helper = new RegistryHelper();
         private Browser web_browser = null;
         private ToolStripMenuItem sort_MI;
         private ToolStripMenuItem helpToolStripMenuItem;
@@ -1984,19 +1984,19 @@ namespace KnownColorsPaletteTool
 			List<Extended_Color> colors = new List<Extended_Color>();
 			known_colors_CIELab = new Dictionary<string, KnownColorsPalette.CIELab_Color>();
 			// get name of all enumerated types for KnownColors
-			string[] know_colors = Enum.GetNames(typeof(KnownColor));
-			foreach(string color_name in know_colors)
+			string[] known_color_names = Enum.GetNames(typeof(KnownColor));
+			foreach(string color_name in known_color_names)
 			{
 				KnownColor kc = (KnownColor)Enum.Parse(typeof(KnownColor), color_name);
 				// get RGB value of known color
 				if ((int)kc > (int)KnownColor.Transparent && (int)kc < (int)KnownColor.ButtonFace)
 				{
 					// omitting Transparent
-					Color color1 = Color.FromKnownColor(kc);
+					Color color = Color.FromKnownColor(kc);
 					
-					Extended_Color color2 = new Extended_Color(color1);
-					colors.Add(color2);
-					known_colors_CIELab.Add(color_name, color2.CIELab_color);
+					Extended_Color extended_color = new Extended_Color(color);
+					colors.Add(extended_color);
+					known_colors_CIELab.Add(color_name, extended_color.CIELab_color);
 				}
 			}
             return colors;
@@ -2346,8 +2346,7 @@ namespace KnownColorsPaletteTool
 			Color known_contrasting_color = Color.Empty;
 			Color known_color = Color.Empty;
 			Color contrasting_color = Color.Empty;
-			Color known_extended_color = Color.Empty;
-			Extended_Color color_struct = new Extended_Color (Color.Empty);
+			Extended_Color known_extended_color = new Extended_Color (Color.Empty);
 
 			if (this.current_button != null)
 			{
@@ -2355,8 +2354,8 @@ namespace KnownColorsPaletteTool
 			}
 			this.current_button = button;
 			this.current_button.DistinguishChosen = this.distinguish_chosen;
-			compute_known_and_contrasting_colors(button.BackColor, out known_color, out contrasting_color, out known_contrasting_color, out color_struct);
-			fill_color_info(button.BackColor, known_color, contrasting_color, known_contrasting_color, color_struct);
+			compute_known_and_contrasting_colors(button.BackColor, out known_color, out contrasting_color, out known_contrasting_color, out known_extended_color);
+			fill_color_info(button.BackColor, known_color, contrasting_color, known_contrasting_color, known_extended_color);
 		}
 
 		private void fill_color_info (Color color, Color known_color, Color contrasting_color, Color known_contrasting_color, Extended_Color extended_color)
@@ -2694,9 +2693,9 @@ namespace KnownColorsPaletteTool
 			Custom_Button b;
 			Color known_contrasting_color = Color.Empty;
 			Color known_color = Color.Empty;
-			Extended_Color color_struct = new Extended_Color (Color.Empty);
+			Extended_Color known_extended_color = new Extended_Color (Color.Empty);
 
-    		compute_known_and_contrasting_colors (find_closest_color, out known_color, out contrasting_color, out known_contrasting_color, out color_struct);
+    		compute_known_and_contrasting_colors (find_closest_color, out known_color, out contrasting_color, out known_contrasting_color, out known_extended_color);
 
 			// find which known color was determined to be closest
 			b = find_button_with_name (known_color.Name);
@@ -2710,7 +2709,7 @@ namespace KnownColorsPaletteTool
 
 			
 			from_find_closest = true;
-			fill_color_info (find_closest_color, known_color, contrasting_color, known_contrasting_color, color_struct);
+			fill_color_info (find_closest_color, known_color, contrasting_color, known_contrasting_color, known_extended_color);
 		}
 
 		private void color_picker_BUT_Click(object sender, EventArgs e)
@@ -2937,7 +2936,7 @@ namespace KnownColorsPaletteTool
 			string color_difference_option = color_difference_method.ToString();
 			string display_metrics_option = display_metrics.ToString();
 			string distinguish_chosen_option = distinguish_chosen.ToString();
-			rh.save_options (clipboard_display_option, cursor_shape_option, color_difference_option, distinguish_chosen_option, display_metrics_option);
+			registry_helper.save_options (clipboard_display_option, cursor_shape_option, color_difference_option, distinguish_chosen_option, display_metrics_option);
 		}
 
 		private void restore_options_MI_Click(object sender, EventArgs e)
@@ -2950,7 +2949,7 @@ namespace KnownColorsPaletteTool
 			bool options_to_fix = false;
 
 			uncheck_options_checkboxes();
-			rh.restore_options (out clipboard_display_option, out cursor_shape_option, out color_difference_option, out distinguish_chosen_option, out display_metrics_option);
+			registry_helper.restore_options (out clipboard_display_option, out cursor_shape_option, out color_difference_option, out distinguish_chosen_option, out display_metrics_option);
 			if (string.IsNullOrEmpty (clipboard_display_option))
 			{
 				clipboard_display = Clipboard_Display.CLIPBOARD_RGB_HEXADECIMAL;
