@@ -1989,7 +1989,7 @@ namespace KnownColorsPaletteTool
 			{
 				KnownColor kc = (KnownColor)Enum.Parse(typeof(KnownColor), color_name);
 				// get RGB value of known color
-				if ((int)kc > (int)KnownColor.Transparent && (int)kc < (int)KnownColor.ButtonFace)
+				if (kc > KnownColor.Transparent && kc < KnownColor.ButtonFace)
 				{
 					// omitting Transparent
 					Color color = Color.FromKnownColor(kc);
@@ -2299,7 +2299,7 @@ namespace KnownColorsPaletteTool
 			virtual_rectangle = this.RectangleToScreen(this.ClientRectangle);
 
 			title_height = virtual_rectangle.Top - this.Top;
-			menu_height = (int)main_menu_MS.Height;
+			menu_height = main_menu_MS.Height;
 
             virtual_panel_size.Width = 596;
             virtual_panel_size.Height = 206;
@@ -2665,7 +2665,7 @@ namespace KnownColorsPaletteTool
 		{
 			double d;
 			int gray = 0;
-			d = 1.0 - ((0.299 * (double)color.R) + (0.587 * (double)color.G) + (0.114 * (double)color.B)) / 255.0;
+			d = 1.0 - ((0.299 * color.R) + (0.587 * color.G) + (0.114 * color.B)) / 255.0;
 			if (d < 0.5)
 			{
 				gray = 0;
@@ -2688,7 +2688,6 @@ namespace KnownColorsPaletteTool
 
 		private void find_closest_BUT_Click(object sender, EventArgs e)
 		{
-			Color color = Color.Empty;
 			Color contrasting_color = Color.Empty;
 			Custom_Button b;
 			Color known_contrasting_color = Color.Empty;
@@ -2854,7 +2853,7 @@ namespace KnownColorsPaletteTool
 				string string_with_file_content = read_file_contents(path);
 				if (!string.IsNullOrEmpty(string_with_file_content))
 				{
-					web_browser = new Browser(path, string_with_file_content, (int)((float)SystemInformation.PrimaryMonitorSize.Height * 0.75F), (int)((float)SystemInformation.PrimaryMonitorSize.Width * 0.75F));
+					web_browser = new Browser(path, string_with_file_content, (int)(SystemInformation.PrimaryMonitorSize.Height * 0.75F), (int)(SystemInformation.PrimaryMonitorSize.Width * 0.75F));
 					web_browser.AllowDrop = false;
 					web_browser.Name = "KnownColorsPaletteBrowser";
 					web_browser.Text = "Known Color Palette Help";
