@@ -2,7 +2,7 @@ using System.Drawing;
 using KnownColorsPalette;
 using Xunit;
 
-// The colour model the jobs rest on, against published reference values
+// The colour model the features rest on, against published reference values
 public class RuleTests
 {
 	// Sharma, Wu and Dalal, "The CIEDE2000 color-difference formula" (2005), pairs 1, 7, 14, 17 and 25

@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using KnownColorsPaletteTool;
 using Xunit;
 
-// One test for each job of the palette tool, through the form as the program starts it
-public class JobTests
+// One test for each feature of the palette tool, through the form as the program starts it
+public class FeatureTests
 {
 	[Fact]
 	public void opens_the_palette_sorted_by_name ()
